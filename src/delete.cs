@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class delete : MonoBehaviour {
+
+void Start () {
+}
+
+void Update(){
+
+}
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class yourname : MonoBehaviour
+{
+
+	public string cityname;
+
+	/// <summary>
+	/// Refreshed every frame: "You" in arcade mode, the set cityname otherwise.
+	/// </summary>
+	public void Update ()
+	{
+		var yeaa=true;
+		if(mode.arcade==yeaa){
+		guiText.text="You";
+		}
+		else if(mode.arcade==false){
+			guiText.text=cityname;
+		}
+	}
+}
