@@ -5,6 +5,6 @@ public class compleover : MonoBehaviour {
 
 	void Update () {
 	// Rebuilds the over label every frame from the shared ball count.
-	guiText.text = ""+shooter.balllcount+"."+typeof(overs)+"/5";
+	guiText.text = ""+shooter.balllcount+"."+overs.h+"/5";
 	}
 }

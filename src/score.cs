@@ -2,8 +2,8 @@ using UnityEngine;
 
 public class score : MonoBehaviour {
 /// <summary>
-/// Shows the value saved under Lev1, or 0 if none was saved.
+/// Shows the value saved under Lev, or 0 if none was saved.
 /// </summary>
-void Update () {guiText.text = ""+PlayerPrefs.GetFloat("Lev1");
+void Update () {guiText.text = ""+PlayerPrefs.GetFloat("Lev");
 }
 }
