@@ -19,4 +19,221 @@ frame
 		Assert.Contains("GUIText.text = Click Here...", output);
 		Assert.Contains("loaded level main", output);
 	}
+
+	[Fact]
+	public void MenuButtonsResetTheirStateAndLoadTheirScreen()
+	{
+		string output = Host.Run(@"
+set ball.score 9
+set selece_lev.levelnumber 3
+add play Renderer AudioSource Play
+set play.Play.lev level1
+click play
+show ball
+set ball.score 9
+add start Renderer AudioSource startplay
+set start.startplay.lev city
+click start
+show ball
+show selece_lev
+set ball.score 9
+set overs.h 2
+set mode.g 3
+set ball.A1_num True
+add level GUITexture level
+set level.level.lev game
+click level
+show ball
+show overs
+show mode
+add team Renderer AudioSource playteam
+set team.playteam.lev team
+click team
+");
+		Assert.Contains("loaded level level1\nball.score = 0", output.Replace("\r", ""));
+		Assert.Contains("loaded level city\nball.score = 0", output.Replace("\r", ""));
+		Assert.Contains("selece_lev.levelnumber = 0", output);
+		Assert.Contains("loaded level game\nball.score = 0", output.Replace("\r", ""));
+		Assert.Contains("ball.A1_num = False", output);
+		Assert.Contains("overs.h = 0", output);
+		Assert.Contains("mode.g = 0", output);
+		Assert.Contains("loaded level team", output);
+	}
+
+	[Fact]
+	public void BackButtonsReturnToTheMainMenu()
+	{
+		string output = Host.Run(@"
+add hidden GUITexture AudioSource hidden2
+set hidden.hidden2.modenum 2
+click hidden
+show mode
+add escape GUITexture AudioSource hiddnbutton
+key Escape
+frame
+set ball.score 9
+set selece_lev.levelnumber 3
+add back Renderer AudioSource back2
+click back
+show back
+show selece_lev
+show ball
+show play_transition
+");
+		Assert.Contains("loaded level main\nmode.g = 2", output.Replace("\r", ""));
+		Assert.Equal(2, output.Split("loaded level main").Length - 1);
+		Assert.Contains("Renderer.color = (1, 1, 1, 0.7)", output);
+		Assert.Contains("selece_lev.levelnumber = 0", output);
+		Assert.Contains("ball.score = 0", output);
+		Assert.Contains("play_transition.screenback = True", output);
+	}
+
+	[Fact]
+	public void QuitEndsTheProgram()
+	{
+		Assert.EndsWith("quit", Host.Run("add q quit\nkey Escape\nframe\nshow mode\n").Trim());
+		Assert.EndsWith("quit", Host.Run("add q quit\nclick q\nshow mode\n").Trim());
+	}
+
+	[Fact]
+	public void WebButtonOpensItsPage()
+	{
+		Assert.Contains("open https://www.facebook.com/samplegamestudio",
+			Host.Run("add web Renderer AudioSource openurlweb\nclick web\n"));
+	}
+
+	[Fact]
+	public void PanelSwitchShowsItsPanelAndParksTheOthers()
+	{
+		string output = Host.Run(@"
+add panel0
+add panel1
+add panel2
+add panel3
+pos panel0 50 0 5
+pos panel1 0 1 5
+pos panel2 0 2 5
+pos panel3 0 3 5
+add button scrrenchange
+set button.scrrenchange.showscreen panel0
+set button.scrrenchange.hidescreen1 panel1
+set button.scrrenchange.hidescreen2 panel2
+set button.scrrenchange.hidescreen3 panel3
+click button
+show panel0
+show panel1
+show panel2
+show panel3
+");
+		Assert.Contains("position = (0, 0, 5)", output);
+		Assert.Contains("position = (200, 1, 5)", output);
+		Assert.Contains("position = (300, 2, 5)", output);
+		Assert.Contains("position = (400, 3, 5)", output);
+	}
+
+	[Fact]
+	public void ModeButtonsRaiseTheirScreenFlags()
+	{
+		string output = Host.Run(@"
+add modes mode
+add main Animator mode00
+set main.mode00.animator main
+add arcadescreen Animator mode11
+set arcadescreen.mode11.animator arcadescreen
+add control Animator mode22
+set control.mode22.animator control
+add tour Animator mode33
+set tour.mode33.animator tour
+add arcade AudioSource arcade
+click arcade
+frame
+show tour
+show mode
+add off AudioSource arcadeoff
+click off
+frame
+show arcadescreen
+show select_city
+add controls AudioSource controlbut
+click controls
+frame
+show control
+add back Renderer backmenu
+click back
+frame
+show main
+");
+		Assert.Contains("Animator.Tmon = True", output);
+		Assert.Contains("mode.arcade = True", output);
+		Assert.Contains("Animator.arcademodeon = True", output);
+		Assert.Contains("select_city.arcadeoon = True", output);
+		Assert.Contains("Animator.crton = True", output);
+		Assert.Contains("Animator.mainscreenon = True", output);
+	}
+
+	[Fact]
+	public void LevelSelectUnlocksOnlyAboveTheLimit()
+	{
+		string output = Host.Run(@"
+add moves Animator play_transition
+add lock1 lock
+set lock1.lock.limitscore 50
+set lock1.lock.score score3
+add best TextMesh selectbutton
+set best.selectbutton.score score3
+add level3 Renderer AudioSource selece_lev
+set level3.selece_lev.limitscore 50
+set level3.selece_lev.score score3
+set level3.selece_lev.levnum 3
+add level4 Renderer AudioSource selece_lev
+set level4.selece_lev.limitscore 80
+set level4.selece_lev.score score3
+set level4.selece_lev.levnum 4
+click level4
+show selece_lev
+click level3
+frame
+show moves
+show shooter
+show best
+show lock1
+", "score3=60");
+		Assert.Contains("selece_lev.levelnumber = 0", output);
+		Assert.Contains("Animator.Movedel = True", output);
+		Assert.Contains("shooter.levnumer = 3", output);
+		Assert.Contains("TextMesh.text = 60", output);
+		Assert.Contains("error: unknown type lock1", output);
+	}
+
+	[Fact]
+	public void CitySelectScrollsTheBoards()
+	{
+		string output = Host.Run(@"
+add cities select_city
+add Banglore
+add chennai
+add delhi
+add Hyderabad
+add KOLKATA
+add Mumbai
+add punjab
+add Rajasthan
+pos chennai 0 1 0
+add right Renderer AudioSource cityscrollRight
+add left Renderer AudioSource cityscrollleft
+add name GUIText yourname
+set name.yourname.cityname Delhi
+set select_city.arcadeoon True
+click right
+frame 2
+show chennai
+show Banglore
+show name
+show select_city
+");
+		Assert.Contains("position = (0, 1, 0)", output);
+		Assert.Contains("position = (300, 0, 0)", output);
+		Assert.Contains("GUIText.text = Delhi", output);
+		Assert.Contains("select_city.city = 1", output);
+	}
 }
