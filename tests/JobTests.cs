@@ -236,4 +236,78 @@ show select_city
 		Assert.Contains("GUIText.text = Delhi", output);
 		Assert.Contains("select_city.city = 1", output);
 	}
+
+	[Fact]
+	public void ShooterBowlsEndsTheOverThenSavesTheBestAtTheLastOver()
+	{
+		var (output, saved) = Host.Start(Host.Menus + @"
+prefab ball1
+add machine shooter
+set machine.shooter.ball1 ball1
+set machine.shooter.shooterlimit 100
+frame 101
+show ball1(Clone)
+set shooter.balllcount 6
+set overs.h 2
+frame 121
+show finishmenu
+show Time
+set Time.timeScale 1
+set shooter.balllcount 6
+set overs.h 4
+set mode.arcade True
+set shooter.levnumer 2
+set ball.score 30
+frame 121
+", "score2=20");
+		Assert.DoesNotContain("error", output);
+		Assert.Contains("scale = (1, 1, 1)\nposition = (0, 0, 0)", output.Replace("\r", ""));
+		Assert.Contains("Time.timeScale = 0", output);
+		Assert.Contains("loaded level gameover", output);
+		Assert.Contains("score2=30", saved);
+	}
+
+	[Fact]
+	public void BattingScoresTheZoneAndTheRunsAndTheNoBall()
+	{
+		string output = Host.Run(Host.Numbers + @"
+add 4
+add hit
+add batpoint
+add foul
+add bat bat
+add effect4 Renderer AudioSource b
+add umpire GUITexture AudioSource nooball
+add ball Rigidbody AudioSource ball
+set ball.ball.speed 100
+mouse down
+trigger ball hit
+frame
+show bat
+show ball
+collide ball batpoint
+trigger ball 4
+frame 2
+show effect4
+prefab spark ParticleEmitter
+add runner AudioSource run
+set runner.run.particle spark
+set runner.run.runcount 2
+add ball(Clone)
+collide runner ball(Clone)
+frame 11
+show spark(Clone)
+trigger ball foul
+frame 2
+show umpire
+show ball
+");
+		Assert.DoesNotContain("error", output);
+		Assert.Contains("bat.batrolll = True", output);
+		Assert.Contains("Rigidbody.force = (2, 0, 0)", output);
+		Assert.Contains("position = (13, -9, 0)", output);
+		Assert.Contains("GUITexture.color = (1, 1, 1, 1)", output);
+		Assert.Contains("ball.score = 7", output);
+		Assert.Contains("ball.umpire = True", output);
+	}
 }
