@@ -310,4 +310,88 @@ show ball
 		Assert.Contains("ball.score = 7", output);
 		Assert.Contains("ball.umpire = True", output);
 	}
+
+	[Fact]
+	public void LabelsShowOversAndScores()
+	{
+		string output = Host.Run(@"
+add overs GUIText overs
+add compleover GUIText compleover
+add finalover GUIText finalover
+add finalscore GUIText finalscore
+add scoretext GUIText scoretext
+add best GUIText score
+set shooter.balllcount 3
+set overs.h 2
+set ball.score 12
+frame
+show overs
+show compleover
+show finalover
+show finalscore
+show scoretext
+show best
+", "Lev=40");
+		Assert.Contains("GUIText.text = 2.3/5", output);
+		Assert.Contains("GUIText.text = 3.2/5", output);
+		Assert.Contains("GUIText.text = 3.0/5", output);
+		Assert.Equal(2, output.Split("GUIText.text = 12").Length - 1);
+		Assert.Contains("GUIText.text = 40", output);
+	}
+
+	[Fact]
+	public void NextLevelAddsAnOverThenEndsTheGameAfterTheFifth()
+	{
+		var (output, saved) = Host.Start(Host.Menus + @"
+add next nextlevel
+set overs.h 2
+click next
+show overs
+" + Host.Menus + @"
+add next nextlevel
+set overs.h 5
+set ball.score 17
+click next
+add best GUIText score
+frame
+show best
+");
+		Assert.Contains("loaded level start", output);
+		Assert.Contains("overs.h = 3", output);
+		Assert.Contains("loaded level gameover", output);
+		Assert.Contains("GUIText.text = 17", output);
+		Assert.Contains("Lev=17", saved);
+	}
+
+	[Fact]
+	public void PauseStopsTheGameAndResumeRestartsIt()
+	{
+		string output = Host.Run(Host.Menus + @"
+pos screenmenu 3 5 0
+add pause pause
+add resume resume
+frame
+set shooter.shooting True
+click pause
+show pausemenu
+show screenmenu
+show shooter
+show Time
+click resume
+show pausemenu
+show screenmenu
+show shooter
+show Time
+");
+		string paused = output.Substring(0, output.IndexOf("Time.timeScale"));
+		string resumed = output.Substring(paused.Length + 18);
+		Assert.Contains("position = (0, 0, 0)", paused);
+		Assert.Contains("position = (3, 5, 0)", paused);
+		Assert.Contains("shooter.shooting = False", paused);
+		Assert.Contains("Time.timeScale = 0", output);
+		Assert.Contains("position = (3, 0, 0)", resumed);
+		Assert.Contains("position = (0, 5, 0)", resumed);
+		Assert.Contains("shooter.shooting = True", resumed);
+		Assert.EndsWith("Time.timeScale = 1", output.Trim());
+	}
 }
