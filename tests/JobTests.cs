@@ -394,4 +394,114 @@ show Time
 		Assert.Contains("shooter.shooting = True", resumed);
 		Assert.EndsWith("Time.timeScale = 1", output.Trim());
 	}
+
+	[Fact]
+	public void WinScreenShowsTheWinBoxAboveTheLimit()
+	{
+		string output = Host.Run(@"
+add winbox
+add loosebox
+pos loosebox 0 1 0
+add gameoverbox GUITexture
+set mode.arcade True
+set shooter.scorelim 20
+set ball.score 21
+add result GUIText AudioSource playonwin
+set result.playonwin.winbox winbox
+set result.playonwin.loosebox loosebox
+set result.playonwin.gameoverbox gameoverbox
+set result.playonwin.win cheer
+frame
+show winbox
+show loosebox
+show result
+");
+		Assert.Contains("position = (0, 0, 0)", output);
+		Assert.Contains("position = (3, 1, 0)", output);
+		Assert.Contains("AudioSource.clip = cheer", output);
+	}
+
+	[Fact]
+	public void DayAndNightButtonsSwitchTheBackdrops()
+	{
+		string output = Host.Run(@"
+add daybg
+add nightbg
+pos nightbg 0 1 0
+add backdrops bgconrol
+set backdrops.bgconrol.daybg daybg
+set backdrops.bgconrol.nightbg nightbg
+add sun Renderer AudioSource daynight
+frame
+show sun
+show daybg
+add daybut
+pos daybut 0 2 0
+add night AudioSource nightbut
+set night.nightbut.daybut daybut
+click night
+frame
+show sun
+show night
+show daybut
+show daybg
+show nightbg
+click sun
+frame
+show sun
+");
+		string[] shown = output.Split("position = ");
+		Assert.Contains("Renderer.color = (1, 1, 1, 0)", shown[1]);
+		Assert.StartsWith("(140, 0, 0)", shown[2]);
+		Assert.Contains("Renderer.color = (1, 1, 1, 1)", shown[3]);
+		Assert.StartsWith("(250, 0, 0)", shown[4]);
+		Assert.StartsWith("(32.05155, 2, 0)", shown[5]);
+		Assert.StartsWith("(19.7, 0, 0)", shown[6]);
+		Assert.StartsWith("(-140, 1, 0)", shown[7]);
+		Assert.Contains("Renderer.color = (1, 1, 1, 0)", shown[8]);
+	}
+
+	[Fact]
+	public void SoundButtonSavesTheVolumeItReached()
+	{
+		var (output, saved) = Host.Start(@"
+add sound GUITexture soundcontrol
+frame 3
+click sound
+frame
+show sound
+show AudioListener
+", "volumeint=0.5");
+		Assert.Contains("volumeint=0.3", saved);
+		Assert.Contains("soundcontrol.soundon = True", output);
+		Assert.Contains("GUITexture.color = (1, 1, 1, 0.5)", output);
+		Assert.Contains("AudioListener.volume = 0.3", output);
+	}
+
+	[Fact]
+	public void DecorMovesAndTheShuffleResetsTheScore()
+	{
+		string output = Host.Run(@"
+add bouncer randomx
+pos bouncer 6.01 0 0
+add box rotatebox
+add star stars
+set ball.score 501
+frame
+show bouncer
+show box
+show star
+add shuffle shuffel_button
+frame
+show ball
+show shuffel_button
+");
+		string[] shown = output.Split("position = ");
+		Assert.StartsWith("(5.97", shown[1]);
+		Assert.Contains("randomx.moveup = True", shown[1]);
+		Assert.DoesNotContain("rotation = (0, 0, 0, 1)", shown[2]);
+		Assert.StartsWith("(0, 0, -1)", shown[3]);
+		Assert.Contains("ball.score = 0", output);
+		Assert.Matches("shuffel_button.randompos = [1-4]", output);
+	}
 }
