@@ -12,40 +12,40 @@ public class citytitle : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Each branch writes a name only when RuntimeServices.EqualityOperator reports city equal to
-	/// that integer. If no branch matches, the text is left as it was.
+	/// Each branch writes a name only when RuntimeServices.EqualityOperator reports the chosen
+	/// select_city.city equal to that integer. If no branch matches, the text is left as it was.
 	/// </summary>
 	public virtual void Update()
 	{
-		if (RuntimeServices.EqualityOperator(city, 0))
+		if (RuntimeServices.EqualityOperator(select_city.city, 0))
 		{
 			city.guiText.text = "Chennai";
 		}
-		else if (RuntimeServices.EqualityOperator(city, 1))
+		else if (RuntimeServices.EqualityOperator(select_city.city, 1))
 		{
 			city.guiText.text = "Delhi";
 		}
-		else if (RuntimeServices.EqualityOperator(city, 2))
+		else if (RuntimeServices.EqualityOperator(select_city.city, 2))
 		{
 			city.guiText.text = "Hyderabad";
 		}
-		else if (RuntimeServices.EqualityOperator(city, 3))
+		else if (RuntimeServices.EqualityOperator(select_city.city, 3))
 		{
 			city.guiText.text = "KOLKATA";
 		}
-		else if (RuntimeServices.EqualityOperator(city, 4))
+		else if (RuntimeServices.EqualityOperator(select_city.city, 4))
 		{
 			city.guiText.text = "Mumbai";
 		}
-		else if (RuntimeServices.EqualityOperator(city, 5))
+		else if (RuntimeServices.EqualityOperator(select_city.city, 5))
 		{
 			city.guiText.text = "Pune";
 		}
-		else if (RuntimeServices.EqualityOperator(city, 6))
+		else if (RuntimeServices.EqualityOperator(select_city.city, 6))
 		{
 			city.guiText.text = "Punjab";
 		}
-		else if (RuntimeServices.EqualityOperator(city, 7))
+		else if (RuntimeServices.EqualityOperator(select_city.city, 7))
 		{
 			city.guiText.text = "Rajasthan";
 		}

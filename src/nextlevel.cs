@@ -26,8 +26,8 @@ void Start () {
 		}
 void OnMouseDown(){
 
-// Once overs.h reaches 5, saves the score under Lev and goes to gameover.
-if(overs.h>=5){
+// Once overs.h reaches 4, the fifth over, saves the score under Lev and goes to gameover.
+if(overs.h>=4){
         PlayerPrefs.SetFloat("Lev",ball.score);
       PlayerPrefs.Save();
       shooter.balllcount=0;

@@ -223,17 +223,20 @@ add right Renderer AudioSource cityscrollRight
 add left Renderer AudioSource cityscrollleft
 add name GUIText yourname
 set name.yourname.cityname Delhi
+add title GUIText citytitle
+set title.citytitle.city title
 set select_city.arcadeoon True
 click right
 frame 2
 show chennai
 show Banglore
 show name
+show title
 show select_city
 ");
 		Assert.Contains("position = (0, 1, 0)", output);
 		Assert.Contains("position = (300, 0, 0)", output);
-		Assert.Contains("GUIText.text = Delhi", output);
+		Assert.Equal(2, output.Split("GUIText.text = Delhi").Length - 1);
 		Assert.Contains("select_city.city = 1", output);
 	}
 
@@ -349,7 +352,7 @@ click next
 show overs
 " + Host.Menus + @"
 add next nextlevel
-set overs.h 5
+set overs.h 4
 set ball.score 17
 click next
 add best GUIText score
