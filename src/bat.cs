@@ -20,10 +20,9 @@ public class bat : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		bool j = true;
-		if (batrolll == j)
+		if (batrolll)
 		{
-			base.transform.Rotate(new Vector3((float)0, (float)0, (float)(-400)) * Time.deltaTime);
+			base.transform.Rotate(new Vector3(0f, 0f, -400f) * Time.deltaTime);
 			if (!(base.transform.rotation.z >= -0.65f))
 			{
 				batrolll = false;
@@ -31,7 +30,7 @@ public class bat : MonoBehaviour
 		}
 		else if (!(base.transform.rotation.z >= 0.65f))
 		{
-			base.transform.Rotate(new Vector3((float)0, (float)0, (float)200) * Time.deltaTime);
+			base.transform.Rotate(new Vector3(0f, 0f, 200f) * Time.deltaTime);
 		}
 		if (Input.GetMouseButtonDown(0))
 		{

@@ -7,10 +7,9 @@ public GameObject winbox;
 public GameObject loosebox;
 public GUITexture gameoverbox;
 void Start () {
-bool ck = true;
 
 // In arcade mode a score at or below shooter.scorelim loses, so a tie is a loss.
-if (mode.arcade==ck) { if(ball.score<=shooter.scorelim){
+if (mode.arcade==true) { if(ball.score<=shooter.scorelim){
 audio.clip=loose;
 			audio.Play();
 // Loss: the win box is parked at x 3, the lose box comes to x 0, and the gameover texture is

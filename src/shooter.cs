@@ -53,8 +53,7 @@ public class shooter : MonoBehaviour
 	}
 	public void Update ()
 	{
-		var yes=true;
-		if(shooting==yes){
+		if(shooting==true){
 		// Stops once balllcount reaches 6; this method itself never raises it.
 		if (balllcount < 6) {
 			// timer counts frames, not seconds; a ball spawns once it reaches 101, so the spacing
@@ -84,7 +83,7 @@ public class shooter : MonoBehaviour
 			if(timerB>120){
 			timerB=0;
 			if(overs.h>=4){
-				if(mode.arcade==yes){
+				if(mode.arcade==true){
 				// The key is built from the level float, so level 3 saves under "score3" and city
 				// 2 under "ascore2".
 				string scorename=string.Concat("score",levnumer);
@@ -140,7 +139,7 @@ public class shooter : MonoBehaviour
 	}
 		// In arcade mode, passing shooterlimit wins the level: the best score is saved, counters
 		// reset, and the menus move away.
-		if(mode.arcade==yes){
+		if(mode.arcade==true){
 		// scorelim exposes this level's target through a static so other scripts can read it.
 		scorelim=shooterlimit;	
 		if(ball.score>shooterlimit){

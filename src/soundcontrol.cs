@@ -25,14 +25,13 @@ public class soundcontrol : MonoBehaviour
 	}
 	public void Update ()
 	{
-		var sp=true;
 		AudioListener.volume=PlayerPrefs.GetFloat("volumeint");
 		var col=guiTexture.color;
 		col.a=PlayerPrefs.GetFloat("volumeint")+0.2f;
 		guiTexture.color=col;
 		// vol steps 0.1 per frame toward about 0.1 while soundon is true and about 0.9 while
 		// false. A click saves whatever value vol has reached.
-		if (soundon==sp) {
+		if (soundon==true) {
 			if (vol > 0.1f) {
 				vol -= 0.1f;
 			}
@@ -46,8 +45,7 @@ public class soundcontrol : MonoBehaviour
 	}
 	public void OnMouseDown ()
 	{
-		var yese=true;
-		if (soundon==yese) {
+		if (soundon==true) {
 						soundon=false;
 			
             	

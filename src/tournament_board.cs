@@ -13,8 +13,7 @@ public class tournament_board : MonoBehaviour
 	/// </summary>
 	public void Update ()
 	{
-var yess=true;
-		if (mode.arcade==yess) {
+		if (mode.arcade==true) {
 				var alpha=1.0f;
 				var col=guiTexture.color;
 				col.a=alpha;

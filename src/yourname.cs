@@ -10,8 +10,7 @@ public class yourname : MonoBehaviour
 	/// </summary>
 	public void Update ()
 	{
-		var yeaa=true;
-		if(mode.arcade==yeaa){
+		if(mode.arcade==true){
 		guiText.text="You";
 		}
 		else if(mode.arcade==false){
